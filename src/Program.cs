@@ -13,6 +13,9 @@ namespace CurseChecker
             {
                 Console.WriteLine("Írd ide a mondatod:");
                 string mondat = Console.ReadLine();
+                // Input that ends before a sentence ends the program, as a missing answer does below.
+                if (mondat == null)
+                    break;
 
                 // Lowercasing first makes the checks below case-insensitive, since every listed
                 // word is written in lowercase. It uses the current culture's rules, which handle
