@@ -8,7 +8,7 @@ namespace CurseChecker
         {
             // Holds the first character of the user's answer; the loop repeats only while it is a
             // lowercase 'i'.
-            char kilep;
+            char ujMondat;
             do
             {
                 Console.WriteLine("Írd ide a mondatod:");
@@ -167,9 +167,9 @@ namespace CurseChecker
                 string valasz = Console.ReadLine();
                 // A null or empty answer counts as 'n' and ends the loop. Only the first character
                 // is read, so "igen" continues, while "I" and " i" stop.
-                kilep = string.IsNullOrEmpty(valasz) ? 'n' : valasz[0];
+                ujMondat = string.IsNullOrEmpty(valasz) ? 'n' : valasz[0];
             }
-            while (kilep == 'i');
+            while (ujMondat == 'i');
         }
     }
 }
